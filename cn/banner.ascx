@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="cn_banner" %>
+<div class="banner"><%=flashmsg %></div>

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="cn_left_text" %>
+<%=hotnews %>
