@@ -100,12 +100,12 @@ public partial class cn_pricefrm : System.Web.UI.Page
                 {
                     if (dr["propic2"].ToString() == "")
                     {
-                        prostr += "<a href='products_details02.aspx?typeid=" + dr["typeid"].ToString() + "&pid=" + dr["proid"].ToString() + "' target=_blank><IMG alt=" + dr["proname"].ToString() + " src='../uploadfile/banner/" + dr["propic2"].ToString() + "' /> </a>";
+                        prostr += "<a href='products_details02.aspx?typeid=" + dr["typeid"].ToString() + "&pid=" + dr["proid"].ToString() + "' target=_blank><IMG alt='" + dr["proname"].ToString() + "' src='../uploadfile/banner/" + dr["propic2"].ToString() + "' /> </a>";
 
                     }
                     else
                     {
-                        prostr += "<a href='products_details02.aspx?typeid=" + dr["typeid"].ToString() + "&pid=" + dr["proid"].ToString() + "' target=_blank><IMG alt=" + dr["proname"].ToString() + " src='../uploadfile/product/" + dr["propic2"].ToString() + "' /></a>";
+                        prostr += "<a href='products_details02.aspx?typeid=" + dr["typeid"].ToString() + "&pid=" + dr["proid"].ToString() + "' target=_blank><IMG alt='" + dr["proname"].ToString() + "' src='../uploadfile/product/" + dr["propic2"].ToString() + "' /></a>";
 
                     }
                 }
@@ -113,11 +113,11 @@ public partial class cn_pricefrm : System.Web.UI.Page
                 {
                     if (dr["propic2"].ToString() == "")
                     {
-                        prostr += "<a href='products_details.aspx?typeid=" + dr["typeid"].ToString() + "&pid=" + dr["proid"].ToString() + "' target=_blank><IMG alt=" + dr["proname"].ToString() + " src='../uploadfile/banner/" + dr["propic2"].ToString() + "' /> </a>";
+                        prostr += "<a href='products_details.aspx?typeid=" + dr["typeid"].ToString() + "&pid=" + dr["proid"].ToString() + "' target=_blank><IMG alt='" + dr["proname"].ToString() + "' src='../uploadfile/banner/" + dr["propic2"].ToString() + "' /> </a>";
                     }
                     else
                     {
-                        prostr += "<a href='products_details.aspx?typeid=" + dr["typeid"].ToString() + "&pid=" + dr["proid"].ToString() + "' target=_blank><IMG alt=" + dr["proname"].ToString() + " src='../uploadfile/product/" + dr["propic2"].ToString() + "' /></a>";
+                        prostr += "<a href='products_details.aspx?typeid=" + dr["typeid"].ToString() + "&pid=" + dr["proid"].ToString() + "' target=_blank><IMG alt='" + dr["proname"].ToString() + "' src='../uploadfile/product/" + dr["propic2"].ToString() + "' /></a>";
                     }
                 }
                 prostr += "</div>";
