@@ -280,14 +280,13 @@ public class cn_banner : System.Web.UI.UserControl {
         if (!IsPostBack) {
             string str1 = info.info1("", "flashfile");
             string tmphome = info.info1("", "flashfile");
-            // Split('.') takes the part after the first dot as the extension. "top.swf" gives
-            // "swf", but "top.v2.swf" gives "v2" and matches no branch. A name with no dot gives a
-            // one-element array, and flashmsg stays "".
+            // The part after the last dot is the extension: "top.swf" and "top.v2.swf" both give
+            // "swf". A name with no dot gives a one-element array, and flashmsg stays "".
             string[] img = tmphome.Split('.');
             if ((img.Length >= 2)) {
                 // The extension is lower-cased before comparing, so "SWF" and "swf" both take this
                 // branch. The player size is fixed at 750 by 90.
-                if ((img[1].ToString().ToLower() == "swf")) {
+                if ((img[img.Length - 1].ToString().ToLower() == "swf")) {
                     this.flashmsg = ("<object classid=clsid:D27CDB6E-AE6D-11cf-96B8-444553540000 " +
                             "codebase=http://download.macromedia.com/pub/shockwave/cabs/flash/swflash" +
                             ".cab#version=7,0,19,0 width=750 height=90><param " +
@@ -299,9 +298,9 @@ public class cn_banner : System.Web.UI.UserControl {
                 else {
                     // Only jpg, gif and bmp produce an image. Any other extension, such as png or
                     // jpeg, leaves flashmsg "" and no banner is shown.
-                    if (((((img[1].ToString().ToLower() == "jpg") 
-                                    || (img[1].ToString().ToLower() == "gif")) 
-                                    || (img[1].ToString().ToLower() == "bmp")))) {
+                    if (((((img[img.Length - 1].ToString().ToLower() == "jpg") 
+                                    || (img[img.Length - 1].ToString().ToLower() == "gif")) 
+                                    || (img[img.Length - 1].ToString().ToLower() == "bmp")))) {
                         // The image uses a path relative to the page (../uploadfile), while the
                         // Flash branch uses a site-root path (/uploadfile). Moving this control to
                         // a page at another folder depth changes which folder the image path
