@@ -93,13 +93,10 @@ public class cn_left_text : System.Web.UI.UserControl {
         string sqlstr;
         sqlstr = "select classid,classname from DB_Newsclass where parentid=2" +
             " and visible=true order by classorder";
-        string hotnewssql = sqlstr;
         System.Data.DataTable tbl2;
-        tbl2 = access.GreatDs(hotnewssql).Tables[0];
+        tbl2 = access.GreatDs(sqlstr).Tables[0];
         if ((tbl2.Rows.Count > 0)) {
-            System.Data.DataRow conrow1;
-            foreach (System.Data.DataRow conrow1_loopVariable in tbl2.Rows) {
-                conrow1 = conrow1_loopVariable;
+            foreach (System.Data.DataRow conrow1 in tbl2.Rows) {
                 // Each news class gets its own title block with a "more" link to news.aspx for
                 // that class. A second query then runs per class, so the query count grows with
                 // the number of classes.
@@ -109,9 +106,7 @@ public class cn_left_text : System.Web.UI.UserControl {
                 System.Data.DataTable tbl3;
                 tbl3 = access.GreatDs(conrowsql2).Tables[0];
                 if ((tbl3.Rows.Count > 0)) {
-                    System.Data.DataRow conrow3;
-                    foreach (System.Data.DataRow conrow3_loopVariable in tbl3.Rows) {
-                        conrow3 = conrow3_loopVariable;
+                    foreach (System.Data.DataRow conrow3 in tbl3.Rows) {
                         // The title is cut by fun.Left to 12, and ".." is always appended, even to
                         // titles shorter than the limit.
                         this.hotnews = (this.hotnews + ("<li><a href=\'news_01.aspx?tid=" + conrow3["typeid"].ToString() + "&nid=" + conrow3["newsid"].ToString() + "\' class=\'blue\'>" + fun.Left(conrow3["newsname"].ToString(), 12) + "..</a></li>"));
@@ -168,10 +163,9 @@ public class cn_bottom : System.Web.UI.UserControl {
                 sqlstr = "select classid,classlink,classname from DB_Class where parentid=0" +
                     " and visible=true and classname<>\'\' and (classpcs=\'底部\' or classpcs" +
                     "=\'顶部和底部\') and languages=1 order by classorder";
-                string hotnewssql = sqlstr;
                 System.Data.DataTable tbl2;
                 {
-                    tbl2 = access.GreatDs(hotnewssql).Tables[0];
+                    tbl2 = access.GreatDs(sqlstr).Tables[0];
                     if ((tbl2.Rows.Count > 0)) {
                         foreach (System.Data.DataRow conrow2 in tbl2.Rows) {
                             // An entry with its own classlink uses that address. Otherwise it
@@ -344,9 +338,8 @@ public class cn_prohot3 : System.Web.UI.Page, System.Web.SessionState.IRequiresS
         sqlstr = "select top 6 proid,proname,propic2,proprice1 from DB_Shoppro where  visible=t" +
             "rue and proisshow=true and  proisnews1=true order by proorder,proi" +
             "d desc";
-        string newssql1 = sqlstr;
         System.Data.DataTable tbl1;
-        tbl1 = access.GreatDs(newssql1).Tables[0];
+        tbl1 = access.GreatDs(sqlstr).Tables[0];
         if ((tbl1.Rows.Count > 0)) {
             foreach (System.Data.DataRow conrow1 in tbl1.Rows) {
                 this.proinfo1 = (this.proinfo1 + "<table border=\'0\' cellpadding=\'0\' cellspacing=\'0\'>");
@@ -365,9 +358,8 @@ public class cn_prohot3 : System.Web.UI.Page, System.Web.SessionState.IRequiresS
         sqlstr = "select top 6 proid,proname,propic2,proprice1 from DB_Shoppro where  visible=t" +
             "rue and proisshow=true and  proisnews2=true order by proorder,proi" +
             "d desc";
-        string newssql2 = sqlstr;
         System.Data.DataTable tbl2;
-        tbl2 = access.GreatDs(newssql2).Tables[0];
+        tbl2 = access.GreatDs(sqlstr).Tables[0];
         if ((tbl2.Rows.Count > 0)) {
             foreach (System.Data.DataRow conrow2 in tbl2.Rows) {
                 this.proinfo2 = (this.proinfo2 + ("<table border=\'0\' cellpadding=\'0\' cellspacing=\'0\'>" + "<tr><td><a href=\'products_details.aspx?pid=" + conrow2["proid"].ToString() + "\' target=\'_parent\'><img src=\'../uploadfile/product/" + conrow2["propic2"].ToString() + "\' border=\'0\' /></a></td></tr><tr><td><a href=\'products_details.aspx?pid=" + conrow2["proid"].ToString() + "\' target=\'_parent\'>" + conrow2["proname"].ToString() + "</a></td></tr><tr><td><p>￥" + conrow2["proprice1"].ToString() + "</p></td></tr></table>"));
@@ -376,9 +368,8 @@ public class cn_prohot3 : System.Web.UI.Page, System.Web.SessionState.IRequiresS
         sqlstr = "select top 6 proid,proname,propic2,proprice1 from DB_Shoppro where  visible=t" +
             "rue and proisshow=true and  proisnews3=true order by proorder,proi" +
             "d desc";
-        string newssql3 = sqlstr;
         System.Data.DataTable tbl3;
-        tbl3 = access.GreatDs(newssql3).Tables[0];
+        tbl3 = access.GreatDs(sqlstr).Tables[0];
         if ((tbl3.Rows.Count > 0)) {
             foreach (System.Data.DataRow conrow3 in tbl3.Rows) {
                 this.proinfo3 = (this.proinfo3 + ("<table border=\'0\' cellpadding=\'0\' cellspacing=\'0\'>" + "<tr><td><a href=\'products_details.aspx?pid=" + conrow3["proid"].ToString() + "\' target=\'_parent\'><img src=\'../uploadfile/product/" + conrow3["propic2"].ToString() + "\' border=\'0\' /></a></td></tr><tr><td><a href=\'products_details.aspx?pid=" + conrow3["proid"].ToString() + "\' target=\'_parent\'>" + conrow3["proname"].ToString() + "</a></td></tr>"));
@@ -388,9 +379,8 @@ public class cn_prohot3 : System.Web.UI.Page, System.Web.SessionState.IRequiresS
         sqlstr = "select top 6 proid,proname,propic2,proprice1 from DB_Shoppro where  visible=t" +
             "rue and proisshow=true and  proisnews4=true order by proorder,proi" +
             "d desc";
-        string newssql4 = sqlstr;
         System.Data.DataTable tbl4;
-        tbl4 = access.GreatDs(newssql4).Tables[0];
+        tbl4 = access.GreatDs(sqlstr).Tables[0];
         if ((tbl4.Rows.Count > 0)) {
             foreach (System.Data.DataRow conrow4 in tbl4.Rows) {
                 this.proinfo4 = (this.proinfo4 + ("<table border=\'0\' cellpadding=\'0\' cellspacing=\'0\'>" + "<tr><td><a href=\'products_details.aspx?pid=" + conrow4["proid"].ToString() + "\' target=\'_parent\'><img src=\'../uploadfile/product/" + conrow4["propic2"].ToString() + "\' border=\'0\' /></a></td></tr><tr><td><a href=\'products_details.aspx?pid=" + conrow4["proid"].ToString() + "\' target=\'_parent\'>" + conrow4["proname"].ToString() + "</a></td></tr>"));
@@ -400,9 +390,8 @@ public class cn_prohot3 : System.Web.UI.Page, System.Web.SessionState.IRequiresS
         sqlstr = "select top 6 proid,proname,propic2,proprice1 from DB_Shoppro where  visible=t" +
             "rue and proisshow=true and  proisnews5=true order by proorder,proi" +
             "d desc";
-        string newssql5 = sqlstr;
         System.Data.DataTable tbl5;
-        tbl5 = access.GreatDs(newssql5).Tables[0];
+        tbl5 = access.GreatDs(sqlstr).Tables[0];
         if ((tbl5.Rows.Count > 0)) {
             foreach (System.Data.DataRow conrow5 in tbl5.Rows) {
                 this.proinfo5 = (this.proinfo5 + ("<table border=\'0\' cellpadding=\'0\' cellspacing=\'0\'>" + "<tr><td><a href=\'products_details.aspx?pid=" + conrow5["proid"].ToString() + "\' target=\'_parent\'><img src=\'../uploadfile/product/" + conrow5["propic2"].ToString() + "\' border=\'0\' /></a></td></tr><tr><td><a href=\'products_details.aspx?pid=" + conrow5["proid"].ToString() + "\' target=\'_parent\'>" + conrow5["proname"].ToString() + "</a></td></tr>"));
@@ -557,9 +546,7 @@ public class cn_prohot2 : System.Web.UI.Page, System.Web.SessionState.IRequiresS
             // counts on the page: with 3 value rows, counts is 4 and the ids run 1 to 3. With no
             // rows it keeps its initial value of 1.
             this.counts = (tbltype.Rows.Count + 1);
-            System.Data.DataRow conrowtype;
-            foreach (System.Data.DataRow conrowtype_loopVariable in tbltype.Rows) {
-                conrowtype = conrowtype_loopVariable;
+            foreach (System.Data.DataRow conrowtype in tbltype.Rows) {
                 // Only the first tab gets the highlight class and a visible box (display:block).
                 // Every later box starts with display:none until clip_Switch(j) is called on
                 // mouse-over. The clipNum j and newsbox j ids must keep the same j for the switch
@@ -577,9 +564,8 @@ public class cn_prohot2 : System.Web.UI.Page, System.Web.SessionState.IRequiresS
                 sqlstr = ("select top 6 proid,proname,propic2,proprice1 from DB_Shoppro where parameter_" +
                         "1=" + (conrowtype["shuxinvalueid"].ToString() + (" and visible=true and proisshow=true and  proisnew4=true and pr" +
                                 "otype=0 order by proorder,proid desc")));
-                string firmnewssql1 = sqlstr;
                 System.Data.DataTable tbl1;
-                tbl1 = access.GreatDs(firmnewssql1).Tables[0];
+                tbl1 = access.GreatDs(sqlstr).Tables[0];
                 if ((tbl1.Rows.Count > 0)) {
                     foreach (System.Data.DataRow conrow1 in tbl1.Rows) {
                         this.coninfo = (this.coninfo + "<table border=\'0\' cellpadding=\'0\' cellspacing=\'0\'>");
