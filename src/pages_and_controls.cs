@@ -16,24 +16,24 @@ public class cn_left_hotpro : System.Web.UI.UserControl {
     }
     
     private void Bind() {
-        string hotnewssql = "select proid,proname,proprice1,typeid FROM DB_Shoppro where protype=0 and visible=true and proisshow=true and proisnew2=true and languages=1 order by proorder";
+        string hotprosql = "select proid,proname,proprice1,typeid FROM DB_Shoppro where protype=0 and visible=true and proisshow=true and proisnew2=true and languages=1 order by proorder";
         System.Data.DataTable tbl2;
-        tbl2 = access.GreatDs(hotnewssql).Tables[0];
+        tbl2 = access.GreatDs(hotprosql).Tables[0];
         if ((tbl2.Rows.Count > 0)) {
             // The counter starts at 1 so the first badge reads "01". It is advanced after each row
             // whichever branch ran.
-            int as1 = 1;
+            int number = 1;
             foreach (System.Data.DataRow conrow2 in tbl2.Rows) {
                 // Numbers 1 to 9 get a leading "0", so the badge reads "01" to "09", and from 10
                 // on it is printed as is. For example, row 3 gives "03" and row 12 gives "12". The
                 // query has no top limit, so every matching product is listed.
-                if ((as1 < 10)) {
-                    this.newpro = string.Concat(this.newpro, "<li><span class=\'text_red02\'>", conrow2["proprice1"].ToString(), "元</span><span class=\'no\'>0", as1, "</span> <a href=\'products_details.aspx?typeid=", conrow2["typeid"].ToString(), "&pid=", conrow2["proid"].ToString(), "\' title=\'", conrow2["proname"].ToString(), "\'>", conrow2["proname"].ToString(), "</a></li>");
+                if ((number < 10)) {
+                    this.newpro = string.Concat(this.newpro, "<li><span class=\'text_red02\'>", conrow2["proprice1"].ToString(), "元</span><span class=\'no\'>0", number, "</span> <a href=\'products_details.aspx?typeid=", conrow2["typeid"].ToString(), "&pid=", conrow2["proid"].ToString(), "\' title=\'", conrow2["proname"].ToString(), "\'>", conrow2["proname"].ToString(), "</a></li>");
                 }
                 else {
-                    this.newpro = string.Concat(this.newpro, "<li><span class=\'text_red02\'>", conrow2["proprice1"].ToString(), "元</span><span class=\'no\'>", as1, "</span> <a href=\'products_details.aspx?typeid=", conrow2["typeid"].ToString(), "&pid=", conrow2["proid"].ToString(), "\' title=\'", conrow2["proname"].ToString(), "\'>", conrow2["proname"].ToString(), "</a></li>");
+                    this.newpro = string.Concat(this.newpro, "<li><span class=\'text_red02\'>", conrow2["proprice1"].ToString(), "元</span><span class=\'no\'>", number, "</span> <a href=\'products_details.aspx?typeid=", conrow2["typeid"].ToString(), "&pid=", conrow2["proid"].ToString(), "\' title=\'", conrow2["proname"].ToString(), "\'>", conrow2["proname"].ToString(), "</a></li>");
                 }
-                as1 = (as1 + 1);
+                number = (number + 1);
             }
         }
     }
