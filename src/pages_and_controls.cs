@@ -272,34 +272,33 @@ public class cn_banner : System.Web.UI.UserControl {
     
     protected void Page_Load(object sender, System.EventArgs e) {
         if (!IsPostBack) {
-            string str1 = info.info1("", "flashfile");
-            string tmphome = info.info1("", "flashfile");
+            string flashfile = info.info1("", "flashfile");
             // The part after the last dot is the extension: "top.swf" and "top.v2.swf" both give
             // "swf". A name with no dot gives a one-element array, and flashmsg stays "".
-            string[] img = tmphome.Split('.');
+            string[] img = flashfile.Split('.');
             if ((img.Length >= 2)) {
                 // The extension is lower-cased before comparing, so "SWF" and "swf" both take this
                 // branch. The player size is fixed at 750 by 90.
-                if ((img[img.Length - 1].ToString().ToLower() == "swf")) {
+                if ((img[img.Length - 1].ToLower() == "swf")) {
                     this.flashmsg = ("<object classid=clsid:D27CDB6E-AE6D-11cf-96B8-444553540000 " +
                             "codebase=http://download.macromedia.com/pub/shockwave/cabs/flash/swflash" +
                             ".cab#version=7,0,19,0 width=750 height=90><param " +
-                            "name=movie value=/uploadfile/banner/" + str1 + " /><param name=quality value=high /><param name=wmode value=transparent /><embe" +
-                            "d src=/uploadfile/banner/" + str1 + " quality=high pluginspage=http://www.macromedia.com/g" +
+                            "name=movie value=/uploadfile/banner/" + flashfile + " /><param name=quality value=high /><param name=wmode value=transparent /><embe" +
+                            "d src=/uploadfile/banner/" + flashfile + " quality=high pluginspage=http://www.macromedia.com/g" +
                             "o/getflashplayer type=application/x-shockwave-flash  width=750 " +
                             "height=90></embed></object>");
                 }
                 else {
                     // Only jpg, gif and bmp produce an image. Any other extension, such as png or
                     // jpeg, leaves flashmsg "" and no banner is shown.
-                    if (((((img[img.Length - 1].ToString().ToLower() == "jpg") 
-                                    || (img[img.Length - 1].ToString().ToLower() == "gif")) 
-                                    || (img[img.Length - 1].ToString().ToLower() == "bmp")))) {
+                    if (((((img[img.Length - 1].ToLower() == "jpg") 
+                                    || (img[img.Length - 1].ToLower() == "gif")) 
+                                    || (img[img.Length - 1].ToLower() == "bmp")))) {
                         // The image uses a path relative to the page (../uploadfile), while the
                         // Flash branch uses a site-root path (/uploadfile). Moving this control to
                         // a page at another folder depth changes which folder the image path
                         // resolves to.
-                        this.flashmsg = (string.Concat("<a href=\'topic.aspx\'><img src=../uploadfile/banner/" + (str1 + (" border=0 /></a> "))));
+                        this.flashmsg = ("<a href=\'topic.aspx\'><img src=../uploadfile/banner/" + (flashfile + (" border=0 /></a> ")));
                     }
                 }
             }
