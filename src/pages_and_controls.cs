@@ -102,7 +102,7 @@ public class cn_left_text : System.Web.UI.UserControl {
                 // the number of classes.
                 this.hotnews = (this.hotnews + ("<div class=\'left_title\'>" + "<h1><img src=\'images/lefttitle_a01.gif\' /></h1>" + "<h3><img src=\'images/lefttitle_a03.gif\' /></h3>" + "<p><a href=\'news.aspx?tid=" + conrow1["classid"].ToString() + "\' class=\'more\'>" + "更多>>" + "</a>" + conrow1["classname"].ToString() + "</p> " + "</div>" + "<div class=\'left_con\'>" + "<ul>"));
                 string conrowsql2;
-                conrowsql2 = ("select newsid,newsname,typeid from DB_News where typeid=" + (conrow1["classid"].ToString() + (" and visible=true and isnew=true order by newsorder,updatetime desc" + "")));
+                conrowsql2 = ("select newsid,newsname,typeid from DB_News where typeid=" + (conrow1["classid"].ToString() + " and visible=true and isnew=true order by newsorder,updatetime desc"));
                 System.Data.DataTable tbl3;
                 tbl3 = access.GreatDs(conrowsql2).Tables[0];
                 if ((tbl3.Rows.Count > 0)) {
@@ -372,7 +372,7 @@ public class cn_prohot3 : System.Web.UI.Page, System.Web.SessionState.IRequiresS
         if ((tbl3.Rows.Count > 0)) {
             foreach (System.Data.DataRow conrow3 in tbl3.Rows) {
                 this.proinfo3 = (this.proinfo3 + ("<table border=\'0\' cellpadding=\'0\' cellspacing=\'0\'>" + "<tr><td><a href=\'products_details.aspx?pid=" + conrow3["proid"].ToString() + "\' target=\'_parent\'><img src=\'../uploadfile/product/" + conrow3["propic2"].ToString() + "\' border=\'0\' /></a></td></tr><tr><td><a href=\'products_details.aspx?pid=" + conrow3["proid"].ToString() + "\' target=\'_parent\'>" + conrow3["proname"].ToString() + "</a></td></tr>"));
-                this.proinfo3 = (this.proinfo3 + ("<tr><td><p>￥" + (conrow3["proprice1"].ToString() + ("</p></td></tr></table>" + ""))));
+                this.proinfo3 = (this.proinfo3 + ("<tr><td><p>￥" + (conrow3["proprice1"].ToString() + "</p></td></tr></table>")));
             }
         }
         sqlstr = "select top 6 proid,proname,propic2,proprice1 from DB_Shoppro where  visible=t" +
@@ -383,7 +383,7 @@ public class cn_prohot3 : System.Web.UI.Page, System.Web.SessionState.IRequiresS
         if ((tbl4.Rows.Count > 0)) {
             foreach (System.Data.DataRow conrow4 in tbl4.Rows) {
                 this.proinfo4 = (this.proinfo4 + ("<table border=\'0\' cellpadding=\'0\' cellspacing=\'0\'>" + "<tr><td><a href=\'products_details.aspx?pid=" + conrow4["proid"].ToString() + "\' target=\'_parent\'><img src=\'../uploadfile/product/" + conrow4["propic2"].ToString() + "\' border=\'0\' /></a></td></tr><tr><td><a href=\'products_details.aspx?pid=" + conrow4["proid"].ToString() + "\' target=\'_parent\'>" + conrow4["proname"].ToString() + "</a></td></tr>"));
-                this.proinfo4 = (this.proinfo4 + ("<tr><td><p>￥" + (conrow4["proprice1"].ToString() + ("</p></td></tr></table>" + ""))));
+                this.proinfo4 = (this.proinfo4 + ("<tr><td><p>￥" + (conrow4["proprice1"].ToString() + "</p></td></tr></table>")));
             }
         }
         sqlstr = "select top 6 proid,proname,propic2,proprice1 from DB_Shoppro where  visible=t" +
@@ -394,7 +394,7 @@ public class cn_prohot3 : System.Web.UI.Page, System.Web.SessionState.IRequiresS
         if ((tbl5.Rows.Count > 0)) {
             foreach (System.Data.DataRow conrow5 in tbl5.Rows) {
                 this.proinfo5 = (this.proinfo5 + ("<table border=\'0\' cellpadding=\'0\' cellspacing=\'0\'>" + "<tr><td><a href=\'products_details.aspx?pid=" + conrow5["proid"].ToString() + "\' target=\'_parent\'><img src=\'../uploadfile/product/" + conrow5["propic2"].ToString() + "\' border=\'0\' /></a></td></tr><tr><td><a href=\'products_details.aspx?pid=" + conrow5["proid"].ToString() + "\' target=\'_parent\'>" + conrow5["proname"].ToString() + "</a></td></tr>"));
-                this.proinfo5 = (this.proinfo5 + ("<tr><td><p>￥" + (conrow5["proprice1"].ToString() + ("</p></td></tr></table>" + ""))));
+                this.proinfo5 = (this.proinfo5 + ("<tr><td><p>￥" + (conrow5["proprice1"].ToString() + "</p></td></tr></table>")));
             }
         }
     }

@@ -44,7 +44,7 @@ public partial class cn_pricefrm : System.Web.UI.Page
             {
                 if (dr["parentid"].ToString() == "268")
                 {
-                    if (Request.QueryString["typeid"].ToString() == dr["classid"].ToString())
+                    if (Request.QueryString["typeid"] == dr["classid"].ToString())
                     {
                         classstr = classstr + "<td height='25' bgcolor='#00CCCC'>&nbsp;<a href='pricefrm.aspx?typeid=" + dr["classid"].ToString() + "&protype=1' class='black_title'>" + dr["classname"].ToString() + "</a></td>";
                     }
@@ -55,7 +55,7 @@ public partial class cn_pricefrm : System.Web.UI.Page
                 }
                 else
                 {
-                    if (Request.QueryString["typeid"].ToString() == dr["classid"].ToString())
+                    if (Request.QueryString["typeid"] == dr["classid"].ToString())
                     {
                         classstr = classstr + "<td height='25' bgcolor='#00CCCC'>&nbsp;<a href='pricefrm.aspx?typeid=" + dr["classid"].ToString() + "&protype=0' class='black_title'>" + dr["classname"].ToString() + "</a></td>";
                     }
