@@ -156,27 +156,23 @@ public class cn_bottom : System.Web.UI.UserControl {
                     }
                 }
             }
-            {
-                string sqlstr;
-                // Only top-level entries (parentid=0) with a non-empty name are listed, and only
-                // those marked for the bottom or for both top and bottom.
-                sqlstr = "select classid,classlink,classname from DB_Class where parentid=0" +
-                    " and visible=true and classname<>\'\' and (classpcs=\'底部\' or classpcs" +
-                    "=\'顶部和底部\') and languages=1 order by classorder";
-                System.Data.DataTable tbl2;
-                {
-                    tbl2 = access.GreatDs(sqlstr).Tables[0];
-                    if ((tbl2.Rows.Count > 0)) {
-                        foreach (System.Data.DataRow conrow2 in tbl2.Rows) {
-                            // An entry with its own classlink uses that address. Otherwise it
-                            // points to content.aspx with its classid.
-                            if ((conrow2["classlink"].ToString() != "")) {
-                                this.bottomsg = (this.bottomsg + ("<li><a href=\'" + conrow2["classlink"] + "\'>" + conrow2["classname"] + "</a></li>"));
-                            }
-                            else {
-                                this.bottomsg = (this.bottomsg + ("<li><a href=\'content.aspx?cid=" + conrow2["classid"] + "\'>" + conrow2["classname"] + "</a></li>"));
-                            }
-                        }
+            string sqlstr;
+            // Only top-level entries (parentid=0) with a non-empty name are listed, and only
+            // those marked for the bottom or for both top and bottom.
+            sqlstr = "select classid,classlink,classname from DB_Class where parentid=0" +
+                " and visible=true and classname<>\'\' and (classpcs=\'底部\' or classpcs" +
+                "=\'顶部和底部\') and languages=1 order by classorder";
+            System.Data.DataTable tbl2;
+            tbl2 = access.GreatDs(sqlstr).Tables[0];
+            if ((tbl2.Rows.Count > 0)) {
+                foreach (System.Data.DataRow conrow2 in tbl2.Rows) {
+                    // An entry with its own classlink uses that address. Otherwise it
+                    // points to content.aspx with its classid.
+                    if ((conrow2["classlink"].ToString() != "")) {
+                        this.bottomsg = (this.bottomsg + ("<li><a href=\'" + conrow2["classlink"] + "\'>" + conrow2["classname"] + "</a></li>"));
+                    }
+                    else {
+                        this.bottomsg = (this.bottomsg + ("<li><a href=\'content.aspx?cid=" + conrow2["classid"] + "\'>" + conrow2["classname"] + "</a></li>"));
                     }
                 }
             }
