@@ -480,8 +480,7 @@ public class cn_products_detfrm1 : System.Web.UI.Page, System.Web.SessionState.I
                 // After every 4th cell the current row is closed, a 5-high spacer row is added,
                 // and a new row is opened. The markup assumes the page wraps proinfo in an opened
                 // <tr>. With exactly 4, 8, … items the string ends with an empty opened row.
-                if (((i % 4) 
-                            == 0)) {
+                if (((i % 4) == 0)) {
                     this.proinfo = (this.proinfo + "</tr><tr><td colspan=4 height=5></td></tr><tr>");
                 }
             }
